@@ -1,0 +1,6 @@
+namespace MimeVex.Framework {
+    
+    
+    public class InitAllApplications : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MimeVex.Framework {
+    
+    
+    public class KillAllProcesses : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MimeVex.Framework {
+    
+    
+    public class Process : System.Activities.Activity {
+    }
+}

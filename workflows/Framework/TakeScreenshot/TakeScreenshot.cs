@@ -1,0 +1,6 @@
+namespace MimeVex.Framework {
+    
+    
+    public class TakeScreenshot : System.Activities.Activity {
+    }
+}

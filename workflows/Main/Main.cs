@@ -1,0 +1,6 @@
+namespace MimeVex {
+    
+    
+    public class Main : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MimeVex.Tests {
+    
+    
+    public class GetTransactionDataTestCase : System.Activities.Activity {
+    }
+}

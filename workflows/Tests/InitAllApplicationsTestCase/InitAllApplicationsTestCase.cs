@@ -1,0 +1,6 @@
+namespace MimeVex.Tests {
+    
+    
+    public class InitAllApplicationsTestCase : System.Activities.Activity {
+    }
+}

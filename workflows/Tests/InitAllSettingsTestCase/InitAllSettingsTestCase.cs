@@ -1,0 +1,6 @@
+namespace MimeVex.Tests {
+    
+    
+    public class InitAllSettingsTestCase : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MimeVex.Tests {
+    
+    
+    public class ProcessTestCase : System.Activities.Activity {
+    }
+}
